@@ -1,0 +1,15 @@
+using GALREVAN.PortalModules.Base.Models;
+
+namespace GALREVAN.PortalModules.UiCurrency.Models.UiCurrency
+{
+    /// <summary>
+    /// Adds no members of its own; it exists so the currency view is typed to its own model, filled
+    /// from the base module settings.
+    /// </summary>
+    public class UiCurrencyViewModel : ModuleViewModel
+    {
+        public UiCurrencyViewModel()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+/*
+ * Model for the currency view; it adds no members to the base module model.
+ */
+using GALREVAN.Framework.MvcModules;
+
+namespace GALREVAN.PortalModules.UiCurrency.Models.UiCurrency
+{
+    public class UiCurrencyViewModel : ModuleViewModel
+    {
+        public UiCurrencyViewModel()
+        {
+
+        }
+    }
+}

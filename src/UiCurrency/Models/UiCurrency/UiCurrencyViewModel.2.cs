@@ -1,4 +1,4 @@
-using GALREVAN.PortalModules.Base.Models;
+using GALREVAN.Framework.MvcModules;
 
 namespace GALREVAN.PortalModules.UiCurrency.Models.UiCurrency
 {
@@ -6,10 +6,7 @@ namespace GALREVAN.PortalModules.UiCurrency.Models.UiCurrency
     /// Adds no members of its own; it exists so the currency view is typed to its own model, filled
     /// from the base module settings.
     /// </summary>
-    public class UiCurrencyViewModel : ModuleViewModel
+    public partial class UiCurrencyViewModel : ModuleViewModel
     {
-        public UiCurrencyViewModel()
-        {
-        }
     }
 }

@@ -5,7 +5,7 @@ using GALREVAN.Framework.MvcModules;
 
 namespace GALREVAN.PortalModules.UiCurrency.Models.UiCurrency
 {
-    public class UiCurrencyViewModel : ModuleViewModel
+    public partial class UiCurrencyViewModel : ModuleViewModel
     {
         public UiCurrencyViewModel()
         {

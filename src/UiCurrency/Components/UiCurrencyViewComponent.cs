@@ -26,15 +26,15 @@ namespace GALREVAN.PortalModules.UiCurrency.Components
 
         public override async Task<IViewComponentResult> InvokeAsync(string moduleViewModel)
         {
-            var _vm = await this.Process(moduleViewModel);
+            var module = await this.Process(moduleViewModel);
             // The view is typed to the currency model rather than the base model, so the base
             // model must be mapped into it first.
-            var _model = AutoMapperUtils.AutoMap<ModuleViewModel, UiCurrencyViewModel>(_vm);
+            var viewModel = AutoMapperUtils.AutoMap<ModuleViewModel, UiCurrencyViewModel>(module);
             // The path comes from the unmapped module model, together with the module's folder
             // name and the view file name.
-            var _viewPath = this.GetViewPath(_vm, "UiCurrency", "UiCurrency.cshtml");
+            var viewPath = this.GetViewPath(module, "UiCurrency", "UiCurrency.cshtml");
 
-            return View<UiCurrencyViewModel>(_viewPath, _model);
+            return View<UiCurrencyViewModel>(viewPath, viewModel);
         }
     }
 }

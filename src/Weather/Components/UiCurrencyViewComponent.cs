@@ -19,12 +19,12 @@ namespace GALREVAN.PortalModules.Weather.Components
         {
             // Base settings must be loaded first, because mapping and view path lookup both read
             // them.
-            ModuleViewModel moulde = await Process(moduleViewModel);
+            ModuleViewModel module = await Process(moduleViewModel);
             // Copies only members shared with the base model into the currency view model.
-            var viewModel = AutoMapperUtils.AutoMap<ModuleViewModel, UiCurrencyViewModel>(moulde);
+            var viewModel = AutoMapperUtils.AutoMap<ModuleViewModel, UiCurrencyViewModel>(module);
 
             // Resolves the view template from the loaded module.
-            var viewPath = GetViewPath(moulde, "UiCurrency", "UiCurrency.cshtml");
+            var viewPath = GetViewPath(module, "UiCurrency", "UiCurrency.cshtml");
 
             return View<UiCurrencyViewModel>(viewPath, viewModel);
         }
